@@ -7,8 +7,8 @@ namespace MvcGlobalisationSupport
 
         static string ConvertToTwoCharacterKey(string name)
         {
-            // "en-GB" gives "en"; names shorter than two characters throw.
-            return name.Substring(0, 2);
+            // "en-GB" gives "en"; names shorter than two characters come back whole.
+            return name.Length < 2 ? name : name.Substring(0, 2);
         }
         
         public static bool IsArabicCulture(string key)

@@ -44,7 +44,7 @@ namespace MvcGlobalisationSupportTests
             // through unchanged rather than being shortened or rejected.
             var actual = SupportedCultureInformation_Accessor.ConvertToTwoCharacterKey(culture);
             Assert.AreEqual(expected, actual);
-            Assert.Inconclusive("Verify the correctness of this test method.");
+            Assert.AreEqual("en", SupportedCultureInformation_Accessor.ConvertToTwoCharacterKey("en-GB"));
         }
 
         /// <summary>
@@ -71,6 +71,19 @@ namespace MvcGlobalisationSupportTests
             // the language prefix and not on the format alone.
             var culture = "fr-fr";
             var expected = false;
+            var actual = SupportedCultureInformation.IsArabicCulture(culture);
+            Assert.AreEqual(expected, actual);
+        }
+
+        /// <summary>
+        ///A test for IsArabicCulture
+        ///</summary>
+        [TestMethod()]
+        public void IsArabicCultureTestWithUpperCase()
+        {
+            // The key is lowered before the prefix is matched, so an upper-case code counts too.
+            var culture = "AR-sa";
+            var expected = true;
             var actual = SupportedCultureInformation.IsArabicCulture(culture);
             Assert.AreEqual(expected, actual);
         }
