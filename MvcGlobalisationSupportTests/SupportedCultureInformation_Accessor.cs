@@ -94,8 +94,8 @@ namespace MvcGlobalisationSupport
         {
             get
             {
-                // The stored key is read as a static field by name; turning it into a property or
-                // constant in the site code makes this lookup fail.
+                // The stored key is read as a static field by name; turning it into a property
+                // in the site code makes this lookup fail.
                 return (System.String)(m_privateType.GetStaticField(@"ArabicCultureKey"));
             }
         }
